@@ -1,0 +1,33 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks {
+    public class IikoSink : ILogEventSink {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider) {
+            _formatProvider = formatProvider;
+        }
+
+        public void Emit(LogEvent logEvent) {
+            var message = logEvent.RenderMessage(_formatProvider);
+            if (logEvent.Level == LogEventLevel.Error) {
+                // The exception is passed only when one is attached.
+                if (logEvent.Exception != null) {
+                    PluginContext.Log.Error(message, logEvent.Exception);
+                }
+                else {
+                    PluginContext.Log.Error(message);
+                }
+            }
+            else if (logEvent.Level == LogEventLevel.Information) {
+                PluginContext.Log.Info(message);
+            }
+            else {
+                PluginContext.Log.Warn(message);
+            }
+        }
+    }
+}
