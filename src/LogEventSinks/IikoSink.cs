@@ -13,7 +13,7 @@ namespace Plugin.Extension.LogEventSinks {
 
         public void Emit(LogEvent logEvent) {
             var message = logEvent.RenderMessage(_formatProvider);
-            if (logEvent.Level == LogEventLevel.Error) {
+            if (logEvent.Level >= LogEventLevel.Error) {
                 // The exception is passed only when one is attached.
                 if (logEvent.Exception != null) {
                     PluginContext.Log.Error(message, logEvent.Exception);
